@@ -1,0 +1,329 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Windows.Forms;
+using System.IO;
+
+namespace FileFolderTree
+{
+    public partial class Form1 : Form
+    {
+        const string begin = "│";
+        const string end = "└";
+        const string middle = "├";
+
+        private int dc;
+        private bool flag = false;
+        private double count = 0;
+        private double maxP;
+
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
+        private void browseBtn_Click(object sender, EventArgs e)
+        {
+            if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
+            {
+                pathTxt.Text = folderBrowserDialog.SelectedPath;
+            }
+        }
+
+        /// <summary>
+        /// Writes one level of the tree under path to treewr, folders first and then files. Each
+        /// line is indented by inLevel groups of "   │" and then three spaces. Every level uses "│"
+        /// for its continuation, and CorrectTreeView later removes the ones under finished
+        /// branches.
+        /// </summary>
+        public void CreateTreeView(ref StreamWriter treewr, string path, int inLevel)
+        {
+            if (this.flag == true)
+                return;
+
+            int count = 0,cnt1 = 0;
+            string result;
+            string temp = "";
+            string[] folderarray = Directory.GetDirectories(path + @"\");
+            string[] filearray = Directory.GetFiles(path + @"\");
+
+            // An empty folder, or a folder with no subfolders while files are hidden, writes
+            // nothing, not even the "│" spacer line.
+            if ((folderarray.Length == 0 && filearray.Length == 0) || (folderarray.Length == 0 && !filesChk.Checked))
+                return;
+            else
+            {
+                for (int j = 0; j < inLevel; j++)
+                    temp += "   " + begin;
+                
+                temp += "   ";
+                treewr.WriteLine(temp + @"│");
+                
+                foreach (string s in folderarray)
+                {
+                    this.count++;
+                    DirectoryInfo dirinfo = new DirectoryInfo(s);
+                    // This folder is skipped but still counted in this.count. It never advances
+                    // the local count, so when it is the last entry, no sibling gets "└".
+                    if (dirinfo.Name != "System Volume Information")
+                    {
+                        count++;
+                        result = temp;
+                        // && binds tighter than ||, so both halves require this to be the last
+                        // folder. The folder gets "└" only when no file lines follow it.
+                        if (count == folderarray.Length && filearray.Length == 0 || count == folderarray.Length && !filesChk.Checked)
+                            result += end;
+                        else 
+                            result += middle;
+                        
+                        result += this.lFolderTxt.Text + dirinfo.Name + this.rFolderTxt.Text;
+                        treewr.WriteLine(result);
+                        this.CreateTreeView(ref treewr, s, inLevel + 1);
+                    }
+                }
+
+                // maxP + 10 keeps the percentage below 100 and avoids dividing by zero on an empty
+                // tree. For example, 45 of 50 items gives ceil(45 / 60 * 100) = 75.
+                backgroundWorker.ReportProgress((int)(Math.Ceiling(this.count / (maxP + 10) * 100)));
+                if (this.filesChk.Checked == true)
+                {
+                    foreach (string s in filearray)
+                    {
+                        this.count++;
+                        cnt1++;
+                        // thumbs.db is left out. It still advances cnt1, so if it is the last
+                        // file, the file before it keeps "├".
+                        if (Path.GetFileName(s).ToLower() != "thumbs.db")
+                        {
+                            result = temp;
+                            if (cnt1 != filearray.Length)
+                                result += middle;
+                            else
+                                result += end;
+
+                            result += this.lFileTxt.Text;
+                            result += this.fileExtChk.Checked == true ? Path.GetFileName(s) : Path.GetFileNameWithoutExtension(s);
+                            result += this.rFileTxt.Text;
+                            treewr.WriteLine(result);
+                        }
+                    }
+                    backgroundWorker.ReportProgress((int)(Math.Ceiling(this.count / (maxP + 10) * 100)));
+                }
+            }
+        }
+
+        /// <summary>
+        /// Counts folders, plus files when the Files box is checked, the same way CreateTreeView
+        /// walks them. The result is used as the progress maximum and as the total in the success
+        /// message.
+        /// </summary>
+        private int DirectoryFileCount(string path)
+        {
+            int total;
+            string[] folders = Directory.GetDirectories(path + @"\");
+
+            total = folders.Length;
+            total += this.filesChk.Checked == true ? Directory.GetFiles(path + @"\").Length : 0;
+            foreach (string s in folders)
+            {
+                // Once Stop is pressed, 1 is returned to unwind quickly. The count is then
+                // meaningless, which is acceptable because the run is discarded.
+                if (this.flag == true)
+                    return 1;
+
+                DirectoryInfo dirinfo = new DirectoryInfo(s);
+                if (dirinfo.Name != "System Volume Information")
+                {
+                    total += this.DirectoryFileCount(s);
+                }
+            }
+            return total;
+        }
+
+        private void startBtn_Click(object sender, EventArgs e)
+        {
+            // Resets the UI as on completion, so a bad path leaves the form ready for another try.
+            if (!Directory.Exists(this.pathTxt.Text))
+            {
+                MessageBox.Show("The entered path doesn't exist", "Eror", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                this.browseBtn.Enabled = true;
+                this.startBtn.Enabled = true;
+                this.stopBtn.Enabled = false;
+                this.settingsGb.Enabled = true;
+                this.progressBar.Value = 0;
+                this.flag = false;
+                this.count = 0;
+
+                return;
+            }
+
+            this.progressBar.Maximum = 100;
+            this.progressBar.Value = 0;
+            // The buttons are disabled after the worker starts. That is safe because the click
+            // handler finishes on the UI thread before any ProgressChanged event can run.
+            this.backgroundWorker.RunWorkerAsync();
+            this.progressBar.Style = ProgressBarStyle.Blocks;
+
+            this.browseBtn.Enabled = false;
+            this.startBtn.Enabled = false;
+            this.stopBtn.Enabled = true;
+            this.settingsGb.Enabled = false;
+        }
+
+        private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
+        {
+            // Marquee is shown while counting, because no maximum is known yet.
+            this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Marquee);
+            this.maxP = this.DirectoryFileCount(pathTxt.Text);
+            this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Blocks);
+
+            // tmp.txt is relative to the current working directory. It is written fully and
+            // closed, then reread for the correction pass.
+            FileStream fs = new FileStream("tmp.txt", FileMode.Create, FileAccess.Write);
+            StreamWriter treewr = new StreamWriter(fs);
+            string root = Directory.GetDirectoryRoot(pathTxt.Text);
+            // The first line is the path with the drive root removed. For example, C:\a\b gives
+            // a\b.
+            treewr.WriteLine(pathTxt.Text.Remove(0, root.Length));
+            this.CreateTreeView(ref treewr, pathTxt.Text, 0);
+            treewr.Close();
+            fs.Close();
+            this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Marquee);
+            File.WriteAllLines("tmp.txt", CorrectTreeView(File.ReadAllLines("tmp.txt")));
+            this.backgroundWorker.ReportProgress(100, ProgressBarStyle.Blocks);
+        }
+
+        private void backgroundWorker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        {
+            if (e.Error != null)
+            {
+                MessageBox.Show("The Operation did not completed successfully", "Failiur", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+            else if (e.Cancelled == true)
+            {
+                // Cancellation is never requested here, so this branch only deletes the file and
+                // leaves the controls disabled.
+                File.Delete("tmp.txt");
+                return;
+            }
+            else if (this.flag == true)
+            {
+                File.Delete("tmp.txt");
+                this.browseBtn.Enabled = true;
+                this.startBtn.Enabled = true;
+                this.stopBtn.Enabled = false;
+                this.settingsGb.Enabled = true;
+                this.progressBar.Value = 0;
+                this.flag = false;
+                this.count = 0;
+                return;
+            }
+            else if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                string result = "\nTotal number of " + (this.filesChk.Checked == true ? "files and folders is " : "folders is ") + maxP;
+                File.Copy("tmp.txt", this.saveFileDialog.FileName, true);
+                File.Delete("tmp.txt");
+                MessageBox.Show("The tree view created successfully" + result, "Success", MessageBoxButtons.OK);
+                if (this.openChk.Checked)
+                    System.Diagnostics.Process.Start(saveFileDialog.FileName);
+            }
+            this.browseBtn.Enabled = true;
+            this.startBtn.Enabled = true;
+            this.stopBtn.Enabled = false;
+            this.settingsGb.Enabled = true;
+            this.progressBar.Value = 0;
+            this.flag = false;
+            this.count = 0;
+        }
+
+        private void stopBtn_Click(object sender, EventArgs e)
+        {
+            this.flag = true;
+        }
+
+        /// <summary>
+        /// UserState is null when ReportProgress is called without a state. The cast then throws
+        /// and the style is left unchanged, while the value is still applied.
+        /// </summary>
+        private void backgroundWorker_ProgressChanged(object sender, ProgressChangedEventArgs e)
+        {
+            try
+            {
+                this.progressBar.Style = (ProgressBarStyle)e.UserState;
+            }
+            catch (Exception)
+            {
+            }
+            finally
+            {
+                this.progressBar.Value = e.ProgressPercentage;
+            }
+        }
+
+        /// <summary>
+        /// Second pass over the written tree. Once a line holds "└" at column k, every later "│"
+        /// found at column k is blanked, because that branch has ended. Tracking of k stops at the
+        /// first line that is too short or has no "│" there. For example, if line 3 is "   └[b]"
+        /// and line 4 is "   │   │", column 3 of line 4 becomes a space.
+        /// </summary>
+        private string[] CorrectTreeView(string[] lines)
+        {
+            string item;
+            List<int> todel = new List<int>();
+            List<int> posofvert = new List<int>();
+            for (int i = 0; i < lines.Length; i++)
+            {
+                // Stop was pressed. This result is never saved, because RunWorkerCompleted deletes
+                // tmp.txt when flag is set.
+                if (this.flag == true)
+                    return new string[] { @"1", @"2" };
+                // get the item to change
+                item = lines[i];
+
+                char[] modified = item.ToCharArray();
+
+                // check for needed to vertical line
+                foreach (int k in posofvert)
+                {
+                    if (this.flag == true)
+                        return new string[] { @"1", @"2" };
+
+                    if (item.Length > k)
+                    {
+                        if (item[k].ToString() == begin)
+                        {
+                            modified[k] = ' ';
+                            continue;
+                        }
+                    }
+                    todel.Add(k);
+                }
+
+                item = "";
+                foreach (char c in modified)
+                {
+                    item += c.ToString();
+                }
+
+                lines[i] = item;
+
+                foreach (int k in todel)
+                {
+                    posofvert.Remove(k);
+                }
+
+                // Only the first "└" on a line is tracked, and the prefix holds at most one.
+                if (item.IndexOf(end) != -1)
+                {
+                    posofvert.Add(item.IndexOf(end));
+                }
+
+                if (todel.Count != 0)
+                {
+                    todel.RemoveRange(0, todel.Count);
+                }
+            }
+            return lines;
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace FileFolderTree.Properties 
+{    
+    internal sealed partial class Settings : global::System.Configuration.ApplicationSettingsBase
+    {
+    }
+}
