@@ -225,7 +225,12 @@ namespace FileFolderTree
                 File.Delete("tmp.txt");
                 MessageBox.Show("The tree view created successfully" + result, "Success", MessageBoxButtons.OK);
                 if (this.openChk.Checked)
-                    System.Diagnostics.Process.Start(saveFileDialog.FileName);
+                {
+                    if (Environment.OSVersion.Platform == PlatformID.Unix)
+                        System.Diagnostics.Process.Start("xdg-open", "\"" + saveFileDialog.FileName + "\"");
+                    else
+                        System.Diagnostics.Process.Start(saveFileDialog.FileName);
+                }
             }
             this.browseBtn.Enabled = true;
             this.startBtn.Enabled = true;
