@@ -47,14 +47,12 @@ namespace FileFolderTree.Tests
             return File.ReadAllLines("tmp.txt");
         }
 
-        private string[] FullTree => new[] { header, "   │", "   ├[A]", "   │   │", "   │   └[B]", "   │       │", "   │       └f", "   └r" };
-
         private double Total => (double)typeof(Form1).GetField("maxP", Private).GetValue(form);
 
         [Fact]
         public void WritesTheTreeAndCountsItsEntries()
         {
-            Assert.Equal(FullTree, Run());
+            Assert.Equal(new[] { header, "   │", "   ├[A]", "   │   │", "   │   └[B]", "   │       │", "   │       └f", "   └r" }, Run());
             Assert.Equal(4, Total);
         }
 
