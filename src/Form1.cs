@@ -16,6 +16,10 @@ namespace FileFolderTree
         private bool flag = false;
         private double count = 0;
         private double maxP;
+        // The settings, read when Start is pressed, because the worker thread must not read the
+        // controls.
+        private string lFolder, rFolder, lFile, rFile;
+        private bool includeFiles, fileExt;
 
         public Form1()
         {
@@ -49,7 +53,7 @@ namespace FileFolderTree
 
             // An empty folder, or a folder with no subfolders while files are hidden, writes
             // nothing, not even the "│" spacer line.
-            if ((folderarray.Length == 0 && filearray.Length == 0) || (folderarray.Length == 0 && !filesChk.Checked))
+            if ((folderarray.Length == 0 && filearray.Length == 0) || (folderarray.Length == 0 && !this.includeFiles))
                 return;
             else
             {
@@ -71,12 +75,12 @@ namespace FileFolderTree
                         result = temp;
                         // && binds tighter than ||, so both halves require this to be the last
                         // folder. The folder gets "└" only when no file lines follow it.
-                        if (count == folderarray.Length && filearray.Length == 0 || count == folderarray.Length && !filesChk.Checked)
+                        if (count == folderarray.Length && filearray.Length == 0 || count == folderarray.Length && !this.includeFiles)
                             result += end;
                         else 
                             result += middle;
                         
-                        result += this.lFolderTxt.Text + dirinfo.Name + this.rFolderTxt.Text;
+                        result += this.lFolder + dirinfo.Name + this.rFolder;
                         treewr.WriteLine(result);
                         this.CreateTreeView(ref treewr, s, inLevel + 1);
                     }
@@ -85,7 +89,7 @@ namespace FileFolderTree
                 // maxP + 10 keeps the percentage below 100 and avoids dividing by zero on an empty
                 // tree. For example, 45 of 50 items gives ceil(45 / 60 * 100) = 75.
                 backgroundWorker.ReportProgress((int)(Math.Ceiling(this.count / (maxP + 10) * 100)));
-                if (this.filesChk.Checked == true)
+                if (this.includeFiles == true)
                 {
                     foreach (string s in filearray)
                     {
@@ -101,9 +105,9 @@ namespace FileFolderTree
                             else
                                 result += end;
 
-                            result += this.lFileTxt.Text;
-                            result += this.fileExtChk.Checked == true ? Path.GetFileName(s) : Path.GetFileNameWithoutExtension(s);
-                            result += this.rFileTxt.Text;
+                            result += this.lFile;
+                            result += this.fileExt == true ? Path.GetFileName(s) : Path.GetFileNameWithoutExtension(s);
+                            result += this.rFile;
                             treewr.WriteLine(result);
                         }
                     }
@@ -123,7 +127,7 @@ namespace FileFolderTree
             string[] folders = Directory.GetDirectories(path + @"\");
 
             total = folders.Length;
-            total += this.filesChk.Checked == true ? Directory.GetFiles(path + @"\").Length : 0;
+            total += this.includeFiles == true ? Directory.GetFiles(path + @"\").Length : 0;
             foreach (string s in folders)
             {
                 // Once Stop is pressed, 1 is returned to unwind quickly. The count is then
@@ -159,9 +163,15 @@ namespace FileFolderTree
 
             this.progressBar.Maximum = 100;
             this.progressBar.Value = 0;
+            this.lFolder = this.lFolderTxt.Text;
+            this.rFolder = this.rFolderTxt.Text;
+            this.lFile = this.lFileTxt.Text;
+            this.rFile = this.rFileTxt.Text;
+            this.includeFiles = this.filesChk.Checked;
+            this.fileExt = this.fileExtChk.Checked;
             // The buttons are disabled after the worker starts. That is safe because the click
             // handler finishes on the UI thread before any ProgressChanged event can run.
-            this.backgroundWorker.RunWorkerAsync();
+            this.backgroundWorker.RunWorkerAsync(this.pathTxt.Text);
             this.progressBar.Style = ProgressBarStyle.Blocks;
 
             this.browseBtn.Enabled = false;
@@ -172,20 +182,21 @@ namespace FileFolderTree
 
         private void backgroundWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            string path = (string)e.Argument;
             // Marquee is shown while counting, because no maximum is known yet.
             this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Marquee);
-            this.maxP = this.DirectoryFileCount(pathTxt.Text);
+            this.maxP = this.DirectoryFileCount(path);
             this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Blocks);
 
             // tmp.txt is relative to the current working directory. It is written fully and
             // closed, then reread for the correction pass.
             FileStream fs = new FileStream("tmp.txt", FileMode.Create, FileAccess.Write);
             StreamWriter treewr = new StreamWriter(fs);
-            string root = Directory.GetDirectoryRoot(pathTxt.Text);
+            string root = Directory.GetDirectoryRoot(path);
             // The first line is the path with the drive root removed. For example, C:\a\b gives
             // a\b.
-            treewr.WriteLine(pathTxt.Text.Remove(0, root.Length));
-            this.CreateTreeView(ref treewr, pathTxt.Text, 0);
+            treewr.WriteLine(path.Remove(0, root.Length));
+            this.CreateTreeView(ref treewr, path, 0);
             treewr.Close();
             fs.Close();
             this.backgroundWorker.ReportProgress(0, ProgressBarStyle.Marquee);

@@ -41,9 +41,18 @@ namespace FileFolderTree.Tests
 
         private void Call(string name, object args) => typeof(Form1).GetMethod(name, Private).Invoke(form, new[] { form, args });
 
+        private BackgroundWorker Worker => (BackgroundWorker)typeof(Form1).GetField("backgroundWorker", Private).GetValue(form);
+
+        /// <summary>
+        /// Presses Start and waits for the worker. The completion, which asks where to save, is
+        /// unhooked, so tmp.txt stays to be read.
+        /// </summary>
         private string[] Run()
         {
-            Call("backgroundWorker_DoWork", new DoWorkEventArgs(null));
+            Worker.RunWorkerCompleted -= (RunWorkerCompletedEventHandler)Delegate.CreateDelegate(typeof(RunWorkerCompletedEventHandler), form, "backgroundWorker_RunWorkerCompleted");
+            Call("startBtn_Click", EventArgs.Empty);
+            while (Worker.IsBusy)
+                Application.DoEvents();
             return File.ReadAllLines("tmp.txt");
         }
 
