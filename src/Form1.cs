@@ -50,10 +50,13 @@ namespace FileFolderTree
             string temp = "";
             string[] folderarray = Directory.GetDirectories(path + @"\");
             string[] filearray = Directory.GetFiles(path + @"\");
+            // The folders and files that are listed, so that the last one listed gets "└".
+            int folders = Array.FindAll(folderarray, s => new DirectoryInfo(s).Name != "System Volume Information").Length;
+            int files = Array.FindAll(filearray, s => Path.GetFileName(s).ToLower() != "thumbs.db").Length;
 
-            // An empty folder, or a folder with no subfolders while files are hidden, writes
-            // nothing, not even the "│" spacer line.
-            if ((folderarray.Length == 0 && filearray.Length == 0) || (folderarray.Length == 0 && !this.includeFiles))
+            // A folder with nothing listed, or with no listed subfolders while files are hidden,
+            // writes nothing, not even the "│" spacer line.
+            if ((folders == 0 && files == 0) || (folders == 0 && !this.includeFiles))
                 return;
             else
             {
@@ -67,15 +70,14 @@ namespace FileFolderTree
                 {
                     this.count++;
                     DirectoryInfo dirinfo = new DirectoryInfo(s);
-                    // This folder is skipped but still counted in this.count. It never advances
-                    // the local count, so when it is the last entry, no sibling gets "└".
+                    // This folder is skipped but still counted in this.count.
                     if (dirinfo.Name != "System Volume Information")
                     {
                         count++;
                         result = temp;
                         // && binds tighter than ||, so both halves require this to be the last
                         // folder. The folder gets "└" only when no file lines follow it.
-                        if (count == folderarray.Length && filearray.Length == 0 || count == folderarray.Length && !this.includeFiles)
+                        if (count == folders && files == 0 || count == folders && !this.includeFiles)
                             result += end;
                         else 
                             result += middle;
@@ -94,13 +96,12 @@ namespace FileFolderTree
                     foreach (string s in filearray)
                     {
                         this.count++;
-                        cnt1++;
-                        // thumbs.db is left out. It still advances cnt1, so if it is the last
-                        // file, the file before it keeps "├".
+                        // thumbs.db is left out and does not advance cnt1.
                         if (Path.GetFileName(s).ToLower() != "thumbs.db")
                         {
+                            cnt1++;
                             result = temp;
-                            if (cnt1 != filearray.Length)
+                            if (cnt1 != files)
                                 result += middle;
                             else
                                 result += end;
