@@ -64,7 +64,7 @@ namespace FileFolderTree
                     temp += "   " + begin;
                 
                 temp += "   ";
-                treewr.WriteLine(temp + @"│");
+                treewr.WriteLine(temp + begin);
                 
                 foreach (string s in folderarray)
                 {
