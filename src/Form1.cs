@@ -45,9 +45,9 @@ namespace FileFolderTree
             if (this.flag == true)
                 return;
 
-            int count = 0,cnt1 = 0;
+            int foldersWritten = 0, filesWritten = 0;
             string result;
-            string temp = "";
+            string indent = "";
             string[] folderarray = Directory.GetDirectories(path + @"\");
             string[] filearray = Directory.GetFiles(path + @"\");
             // The folders and files that are listed, so that the last one listed gets "└".
@@ -61,10 +61,10 @@ namespace FileFolderTree
             else
             {
                 for (int j = 0; j < inLevel; j++)
-                    temp += "   " + begin;
+                    indent += "   " + begin;
                 
-                temp += "   ";
-                treewr.WriteLine(temp + begin);
+                indent += "   ";
+                treewr.WriteLine(indent + begin);
                 
                 foreach (string s in folderarray)
                 {
@@ -73,11 +73,11 @@ namespace FileFolderTree
                     // This folder is skipped but still counted in this.count.
                     if (dirinfo.Name != "System Volume Information")
                     {
-                        count++;
-                        result = temp;
+                        foldersWritten++;
+                        result = indent;
                         // && binds tighter than ||, so both halves require this to be the last
                         // folder. The folder gets "└" only when no file lines follow it.
-                        if (count == folders && files == 0 || count == folders && !this.includeFiles)
+                        if (foldersWritten == folders && files == 0 || foldersWritten == folders && !this.includeFiles)
                             result += end;
                         else 
                             result += middle;
@@ -96,12 +96,12 @@ namespace FileFolderTree
                     foreach (string s in filearray)
                     {
                         this.count++;
-                        // thumbs.db is left out and does not advance cnt1.
+                        // thumbs.db is left out and does not advance filesWritten.
                         if (Path.GetFileName(s).ToLower() != "thumbs.db")
                         {
-                            cnt1++;
-                            result = temp;
-                            if (cnt1 != files)
+                            filesWritten++;
+                            result = indent;
+                            if (filesWritten != files)
                                 result += middle;
                             else
                                 result += end;
