@@ -13,7 +13,7 @@ namespace FileFolderTree
         const string middle = "├";
 
         private int dc;
-        private bool flag = false;
+        private bool stopRequested = false;
         private double count = 0;
         private double maxP;
         // The settings, read when Start is pressed, because the worker thread must not read the
@@ -42,7 +42,7 @@ namespace FileFolderTree
         /// </summary>
         public void CreateTreeView(ref StreamWriter treewr, string path, int inLevel)
         {
-            if (this.flag == true)
+            if (this.stopRequested == true)
                 return;
 
             int foldersWritten = 0, filesWritten = 0;
@@ -133,7 +133,7 @@ namespace FileFolderTree
             {
                 // Once Stop is pressed, 1 is returned to unwind quickly. The count is then
                 // meaningless, which is acceptable because the run is discarded.
-                if (this.flag == true)
+                if (this.stopRequested == true)
                     return 1;
 
                 DirectoryInfo dirinfo = new DirectoryInfo(s);
@@ -156,7 +156,7 @@ namespace FileFolderTree
                 this.stopBtn.Enabled = false;
                 this.settingsGb.Enabled = true;
                 this.progressBar.Value = 0;
-                this.flag = false;
+                this.stopRequested = false;
                 this.count = 0;
 
                 return;
@@ -218,7 +218,7 @@ namespace FileFolderTree
                 File.Delete("tmp.txt");
                 return;
             }
-            else if (this.flag == true)
+            else if (this.stopRequested == true)
             {
                 File.Delete("tmp.txt");
                 this.browseBtn.Enabled = true;
@@ -226,7 +226,7 @@ namespace FileFolderTree
                 this.stopBtn.Enabled = false;
                 this.settingsGb.Enabled = true;
                 this.progressBar.Value = 0;
-                this.flag = false;
+                this.stopRequested = false;
                 this.count = 0;
                 return;
             }
@@ -249,13 +249,13 @@ namespace FileFolderTree
             this.stopBtn.Enabled = false;
             this.settingsGb.Enabled = true;
             this.progressBar.Value = 0;
-            this.flag = false;
+            this.stopRequested = false;
             this.count = 0;
         }
 
         private void stopBtn_Click(object sender, EventArgs e)
         {
-            this.flag = true;
+            this.stopRequested = true;
         }
 
         /// <summary>
@@ -291,8 +291,8 @@ namespace FileFolderTree
             for (int i = 0; i < lines.Length; i++)
             {
                 // Stop was pressed. This result is never saved, because RunWorkerCompleted deletes
-                // tmp.txt when flag is set.
-                if (this.flag == true)
+                // tmp.txt when stopRequested is set.
+                if (this.stopRequested == true)
                     return new string[] { @"1", @"2" };
                 // get the item to change
                 item = lines[i];
@@ -302,7 +302,7 @@ namespace FileFolderTree
                 // check for needed to vertical line
                 foreach (int k in posofvert)
                 {
-                    if (this.flag == true)
+                    if (this.stopRequested == true)
                         return new string[] { @"1", @"2" };
 
                     if (item.Length > k)

@@ -91,7 +91,7 @@ namespace FileFolderTree.Tests
 
             Assert.False(File.Exists("tmp.txt"));
             Assert.True(Control("browseBtn").Enabled && Control("startBtn").Enabled && Control("settingsGb").Enabled);
-            Assert.False(Control("stopBtn").Enabled || (bool)typeof(Form1).GetField("flag", Private).GetValue(form));
+            Assert.False(Control("stopBtn").Enabled || (bool)typeof(Form1).GetField("stopRequested", Private).GetValue(form));
         }
     }
 }
